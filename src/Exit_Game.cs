@@ -1,0 +1,35 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class Exit_Game : MonoBehaviour {
+
+    public Button exit;
+
+    private bool quit;
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	
+	}
+
+    /// <summary>
+    /// Private, so a UI Button event cannot list it in the inspector.
+    /// </summary>
+    void ClickedExit()
+    {
+        quit = true;
+        if (quit == true)
+        {
+            // Application.Quit has no effect in the editor, only in a built player.
+            Application.Quit();
+        }
+
+        quit = false;
+
+    }
+}
