@@ -9,7 +9,7 @@ public class Exit_Game : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-	
+        exit.onClick.AddListener(ClickedExit);
 	}
 	
 	// Update is called once per frame
@@ -18,7 +18,7 @@ public class Exit_Game : MonoBehaviour {
 	}
 
     /// <summary>
-    /// Private, so a UI Button event cannot list it in the inspector.
+    /// Private, so a UI Button event cannot list it in the inspector; Start registers it on exit.onClick.
     /// </summary>
     void ClickedExit()
     {
