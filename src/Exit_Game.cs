@@ -5,8 +5,6 @@ public class Exit_Game : MonoBehaviour {
 
     public Button exit;
 
-    private bool quit;
-
 	// Use this for initialization
 	void Start () {
         exit.onClick.AddListener(ClickedExit);
@@ -22,14 +20,7 @@ public class Exit_Game : MonoBehaviour {
     /// </summary>
     void ClickedExit()
     {
-        quit = true;
-        if (quit == true)
-        {
-            // Application.Quit has no effect in the editor, only in a built player.
-            Application.Quit();
-        }
-
-        quit = false;
-
+        // Application.Quit has no effect in the editor, only in a built player.
+        Application.Quit();
     }
 }
