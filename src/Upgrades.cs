@@ -29,7 +29,7 @@ public class Upgrades : MonoBehaviour {
             // Price rises 15% and rounds, e.g. 10 becomes 12, then 14.
             cena = Mathf.Round(cena * 1.15f);
             // The result is stored but never read by the shown code.
-            _novaCena = Mathf.Pow(cena, _novaCena = cena);
+            _novaCena = Mathf.Pow(cena, cena);
 		}
 	}
 

@@ -30,7 +30,7 @@ public class Upgrades3 : MonoBehaviour
 			// Price rises 15% and rounds, e.g. 50 becomes 58, then 67.
 			cena3 = Mathf.Round(cena3 * 1.15f);
 			// The result is stored but never read by the shown code.
-			_novaCena3 = Mathf.Pow(cena3, _novaCena3 = cena3);
+			_novaCena3 = Mathf.Pow(cena3, cena3);
 		}
 	}
 
