@@ -28,7 +28,7 @@ public class Upgrades : MonoBehaviour {
             gold.zlatoklik = gold.zlatoklik + clickPower;
             // Price rises 15% and rounds, e.g. 10 becomes 12, then 14.
             cena = Mathf.Round(cena * 1.15f);
-            // The result is stored but never read by the shown code.
+            // The result is stored but never read.
             _novaCena = Mathf.Pow(cena, cena);
 		}
 	}

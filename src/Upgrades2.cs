@@ -30,7 +30,7 @@ public class Upgrades2 : MonoBehaviour
 			gold.zlatoklik = gold.zlatoklik + clickPower2;
 			// Price rises 15% and rounds, e.g. 20 becomes 23, then 26.
 			cena2 = Mathf.Round(cena2 * 1.15f);
-			// The result is stored but never read by the shown code.
+			// The result is stored but never read.
 			_novaCena2 = Mathf.Pow(cena2, cena2);
 		}
 	}

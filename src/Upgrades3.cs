@@ -29,7 +29,7 @@ public class Upgrades3 : MonoBehaviour
 			gold.zlatoklik = gold.zlatoklik + clickPower3;
 			// Price rises 15% and rounds, e.g. 50 becomes 58, then 67.
 			cena3 = Mathf.Round(cena3 * 1.15f);
-			// The result is stored but never read by the shown code.
+			// The result is stored but never read.
 			_novaCena3 = Mathf.Pow(cena3, cena3);
 		}
 	}
